@@ -1143,4 +1143,513 @@ namespace client {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class retailAccountsResponseAccount {
+        
+        private string userIDField;
+        
+        private string accountIDField;
+        
+        private BalanceInformation balanceInformationField;
+        
+        private Trade[] tradeField;
+        
+        private JournalEntry[] journalEntryField;
+        
+        private EODBalance[] eodBalanceField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        public string accountID {
+            get {
+                return this.accountIDField;
+            }
+            set {
+                this.accountIDField = value;
+            }
+        }
+        
+        public BalanceInformation balanceInformation {
+            get {
+                return this.balanceInformationField;
+            }
+            set {
+                this.balanceInformationField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("trade")]
+        public Trade[] trade {
+            get {
+                return this.tradeField;
+            }
+            set {
+                this.tradeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("journalEntry")]
+        public JournalEntry[] journalEntry {
+            get {
+                return this.journalEntryField;
+            }
+            set {
+                this.journalEntryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("eodBalance")]
+        public EODBalance[] eodBalance {
+            get {
+                return this.eodBalanceField;
+            }
+            set {
+                this.eodBalanceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class eodBalanceRequest {
+        
+        private string userIDField;
+        
+        private string accountIDField;
+        
+        private DatePeriod periodField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        public string accountID {
+            get {
+                return this.accountIDField;
+            }
+            set {
+                this.accountIDField = value;
+            }
+        }
+        
+        public DatePeriod period {
+            get {
+                return this.periodField;
+            }
+            set {
+                this.periodField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class eodBalanceResponse {
+        
+        private EODBalance[] eodBalanceField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("eodBalance")]
+        public EODBalance[] eodBalance {
+            get {
+                return this.eodBalanceField;
+            }
+            set {
+                this.eodBalanceField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class brJournalRequest {
+        
+        private string userIDField;
+        
+        private string accountIDField;
+        
+        private DatePeriod periodField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        public string accountID {
+            get {
+                return this.accountIDField;
+            }
+            set {
+                this.accountIDField = value;
+            }
+        }
+        
+        public DatePeriod period {
+            get {
+                return this.periodField;
+            }
+            set {
+                this.periodField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class brJournalResponse {
+        
+        private JournalEntry[] journalEntryField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("journalEntry")]
+        public JournalEntry[] journalEntry {
+            get {
+                return this.journalEntryField;
+            }
+            set {
+                this.journalEntryField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class accountEquityReportRequest {
+        
+        private string userIDField;
+        
+        private string accountIDField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        public string accountID {
+            get {
+                return this.accountIDField;
+            }
+            set {
+                this.accountIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class accountEquityReportResponse {
+        
+        private accountEquityReportResponseField[] fieldField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("field")]
+        public accountEquityReportResponseField[] field {
+            get {
+                return this.fieldField;
+            }
+            set {
+                this.fieldField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class accountEquityReportResponseField {
+        
+        private AccountFieldType accountFieldField;
+        
+        private decimal valueField;
+        
+        public AccountFieldType accountField {
+            get {
+                return this.accountFieldField;
+            }
+            set {
+                this.accountFieldField = value;
+            }
+        }
+        
+        public decimal value {
+            get {
+                return this.valueField;
+            }
+            set {
+                this.valueField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class accountDailySummaryReportRequest {
+        
+        private string userIDField;
+        
+        private string accountIDField;
+        
+        private System.DateTime dateField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+        
+        public string accountID {
+            get {
+                return this.accountIDField;
+            }
+            set {
+                this.accountIDField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime date {
+            get {
+                return this.dateField;
+            }
+            set {
+                this.dateField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class accountDailySummaryReportResponse {
+        
+        private EODBalance eodBalanceField;
+        
+        private JournalEntry[] journalEntryField;
+        
+        private Trade[] tradeField;
+        
+        public EODBalance eodBalance {
+            get {
+                return this.eodBalanceField;
+            }
+            set {
+                this.eodBalanceField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("journalEntry")]
+        public JournalEntry[] journalEntry {
+            get {
+                return this.journalEntryField;
+            }
+            set {
+                this.journalEntryField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute("trade")]
+        public Trade[] trade {
+            get {
+                return this.tradeField;
+            }
+            set {
+                this.tradeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class getGMTEndOfDayRequest {
+        
+        private getGMTEndOfDayRequestTimezone timezoneField;
+        
+        public getGMTEndOfDayRequestTimezone timezone {
+            get {
+                return this.timezoneField;
+            }
+            set {
+                this.timezoneField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class getGMTEndOfDayResponse {
+        
+        private System.DateTime gmtEndOfDayField;
+        
+        public System.DateTime gmtEndOfDay {
+            get {
+                return this.gmtEndOfDayField;
+            }
+            set {
+                this.gmtEndOfDayField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class setUserDetailsRequest {
+        
+        private UserDetails userDetailsField;
+        
+        public UserDetails userDetails {
+            get {
+                return this.userDetailsField;
+            }
+            set {
+                this.userDetailsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class setUserDetailsResponse {
+        
+        private UserDetails userDetailsField;
+        
+        public UserDetails userDetails {
+            get {
+                return this.userDetailsField;
+            }
+            set {
+                this.userDetailsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class getHubMinAmountsRequest {
+        
+        private string userIDField;
+        
+        public string userID {
+            get {
+                return this.userIDField;
+            }
+            set {
+                this.userIDField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class getHubMinAmountsResponse {
+        
+        private getHubMinAmountsResponseMinAmount[] minAmountField;
+        
+        [System.Xml.Serialization.XmlElementAttribute("minAmount")]
+        public getHubMinAmountsResponseMinAmount[] minAmount {
+            get {
+                return this.minAmountField;
+            }
+            set {
+                this.minAmountField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(AnonymousType=true, Namespace="http://obmelor.com/webservice/retail")]
+    public class getHubMinAmountsResponseMinAmount {
+        
+        private string currencyField;
+        
+        private decimal amountField;
+        
+        public string currency {
+            get {
+                return this.currencyField;
+            }
+            set {
+                this.currencyField = value;
+            }
+        }
+        
+        public decimal amount {
+            get {
+                return this.amountField;
+            }
+            set {
+                this.amountField = value;
+            }
+        }
+    }
 }

@@ -1033,4 +1033,94 @@ namespace client {
             }
         }
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://obmelor.com/webservice/shared")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://obmelor.com/webservice/shared", IsNullable=false)]
+    public class session : System.Web.Services.Protocols.SoapHeader {
+        
+        private string sessionIDField;
+        
+        /// <remarks/>
+        public string sessionID {
+            get {
+                return this.sessionIDField;
+            }
+            set {
+                this.sessionIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://obmelor.com/webservice/shared")]
+    public class DatePeriod {
+        
+        private System.DateTime startDateField;
+        
+        private System.DateTime endDateField;
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime startDate {
+            get {
+                return this.startDateField;
+            }
+            set {
+                this.startDateField = value;
+            }
+        }
+        
+        /// <remarks/>
+        [System.Xml.Serialization.XmlElementAttribute(DataType="date")]
+        public System.DateTime endDate {
+            get {
+                return this.endDateField;
+            }
+            set {
+                this.endDateField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://obmelor.com/webservice/shared")]
+    public class CurrencyPair {
+        
+        private string baseCurrencyField;
+        
+        private string termCurrencyField;
+        
+        /// <remarks/>
+        public string baseCurrency {
+            get {
+                return this.baseCurrencyField;
+            }
+            set {
+                this.baseCurrencyField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string termCurrency {
+            get {
+                return this.termCurrencyField;
+            }
+            set {
+                this.termCurrencyField = value;
+            }
+        }
+    }
 }

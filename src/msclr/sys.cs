@@ -64,10 +64,56 @@ namespace msclr
             System.GC.SuppressFinalize(this);
          }
 
-         public partial class context_node
+         public partial class context_node : context_node_base, System.IDisposable
          {
+            private System.IntPtr _ip;
+
             public context_node()
             {
+            }
+
+            /// <summary>
+            /// Copies the chars of _from into new native memory with a terminating 0; the node that
+            /// owns that memory goes into _clean_up_list, so it is freed when the context is disposed.
+            /// </summary>
+            public static unsafe sbyte* marshal_as(std.@string* _from, LinkedList<Object> _clean_up_list)
+            {
+               context_node _node = new context_node();
+               _node._ip = Marshal.AllocHGlobal(_from->_Len + 1);
+               sbyte* _to_object = (sbyte*)_node._ip.ToPointer();
+               System.Buffer.MemoryCopy(_from->_Ptr, _to_object, _from->_Len, _from->_Len);
+               _to_object[_from->_Len] = 0;
+               _clean_up_list.AddLast(_node);
+               return _to_object;
+            }
+
+            private void cleanup()
+            {
+               finalize();
+            }
+
+            private void finalize()
+            {
+               if (_ip != System.IntPtr.Zero)
+               {
+                  Marshal.FreeHGlobal(_ip);
+                  _ip = System.IntPtr.Zero;
+               }
+            }
+
+            protected virtual void Dispose(bool disposing)
+            {
+               if (disposing)
+                  cleanup();
+               else
+                  finalize();
+            }
+
+            public void Dispose()
+            {
+               // we call Dispose and request for finalizer removal
+               this.Dispose(true);
+               System.GC.SuppressFinalize(this);
             }
          }
       }
@@ -130,11 +176,10 @@ namespace msclr
 
          private void finalize()
          {
-            // The field is not reset after FreeHGlobal, so a second Dispose call frees the same
-            // block again.
             if (_ip != System.IntPtr.Zero)
             {
                System.Runtime.InteropServices.Marshal.FreeHGlobal(_ip);
+               _ip = System.IntPtr.Zero;
             }
          }
 

@@ -2,6 +2,15 @@ using System.Runtime.CompilerServices;
 
 namespace std
 {
+    /// <summary>
+    /// A native narrow string: a pointer to its chars and their count, without the terminating 0.
+    /// </summary>
+    internal unsafe struct @string
+    {
+        public sbyte* _Ptr;
+        public int _Len;
+    }
+
     [Microsoft.VisualC.DebugInfoInPDB()]
     [Microsoft.VisualC.MiscellaneousBits(64)]
     [NativeCppClass]
