@@ -37,11 +37,36 @@ namespace Backend.Tests
 
     public class ClientRetailBindingTests : IClassFixture<RetailServiceFixture>
     {
+        private readonly RetailServiceFixture fixture;
         private readonly ClientRetailBinding service;
 
         public ClientRetailBindingTests(RetailServiceFixture fixture)
         {
+            this.fixture = fixture;
             service = new ClientRetailBinding { Url = fixture.Url, sessionValue = new session { sessionID = "s-1" } };
+        }
+
+        [Fact]
+        public void TheExamplePrintsTheUsersBalancesAndFailsForAnUnknownUser()
+        {
+            TextWriter console = Console.Out, error = Console.Error;
+            StringWriter output = new StringWriter();
+            Console.SetOut(output);
+            Console.SetError(output);
+            try
+            {
+                Assert.Equal(0, Example.Program.Main(new[] { fixture.Url, "s-1", "alice" }));
+                Assert.Equal(1, Example.Program.Main(new[] { fixture.Url, "s-1", "carol" }));
+            }
+            finally
+            {
+                Console.SetOut(console);
+                Console.SetError(error);
+            }
+            Assert.Contains("User: Alice Martin", output.ToString());
+            Assert.Contains("Account A-102: balance 5000 NZD", output.ToString());
+            Assert.Contains("  EUR/USD 100000, unrealized P/L 250", output.ToString());
+            Assert.Contains("Unknown userID: carol", output.ToString());
         }
 
         private static DatePeriod Period(int firstDay, int lastDay)
@@ -178,8 +203,9 @@ namespace Backend.Tests
             service.AccountDetailsCompleted += (sender, e) => completed.SetResult(e);
             service.AccountDetailsAsync(new accountDetailsRequest { userID = "alice" }, "state");
             Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(30))));
-            Assert.Equal("state", completed.Task.Result.UserState);
-            Assert.Equal("Alice Martin", completed.Task.Result.Result.userDetails.name);
+            AccountDetailsCompletedEventArgs result = await completed.Task;
+            Assert.Equal("state", result.UserState);
+            Assert.Equal("Alice Martin", result.Result.userDetails.name);
         }
 
         [Fact]
