@@ -1,6 +1,7 @@
 // Part of the stand-in for the retail web service (see Program.cs): SOAP 1.1 over HttpListener.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Net;
 using System.Text;
 using System.Threading;
@@ -79,9 +80,15 @@ namespace RetailService
                 {
                     return;
                 }
-                using (HttpListenerResponse response = context.Response)
+                try
                 {
-                    Handle(context.Request, response);
+                    Handle(context.Request, context.Response);
+                    context.Response.Close();
+                }
+                catch (Exception e) when (e is IOException || e is HttpListenerException)
+                {
+                    // The caller has gone away (a cancelled call, say): its answer is dropped.
+                    context.Response.Abort();
                 }
             }
         }

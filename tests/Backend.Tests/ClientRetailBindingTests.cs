@@ -209,6 +209,28 @@ namespace Backend.Tests
         }
 
         [Fact]
+        public async Task CancelledCallsAreReportedAndTheServiceAnswersTheNextCall()
+        {
+            // Each call is cancelled at once or after up to 3 ms, so that some cancels land while the service answers.
+            TaskCompletionSource<RetailAccountsCompletedEventArgs> completed = null;
+            service.RetailAccountsCompleted += (sender, e) => completed.SetResult(e);
+            retailAccountsRequest request = new retailAccountsRequest { requestedUserID = new[] { "alice", "bob" }, dataType = retailAccountsRequestDataType.BRData };
+            for (int i = 0; i < 40; i++)
+            {
+                completed = new TaskCompletionSource<RetailAccountsCompletedEventArgs>();
+                service.RetailAccountsAsync(request, i);
+                System.Threading.Thread.Sleep(i % 4);
+                service.CancelAsync(i);
+                Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(TimeSpan.FromSeconds(30))));
+                RetailAccountsCompletedEventArgs result = await completed.Task;
+                Assert.Equal(i, result.UserState);
+                if (!result.Cancelled)
+                    Assert.Equal(3, result.Result.Length);
+            }
+            Assert.Equal("Alice Martin", service.AccountDetails(new accountDetailsRequest { userID = "alice" }).userDetails.name);
+        }
+
+        [Fact]
         public void BeginAndEndBalanceInformationGiveTheBalance()
         {
             IAsyncResult call = service.BeginBalanceInformation(new UserAccount { userID = "bob", accountID = "B-201" }, null, null);
