@@ -132,7 +132,10 @@ namespace msclr
             // A null pointer is never passed to Module1.ri, so a handle that never received memory
             // can be finalized without harm.
             if (_ptr != null)
+            {
                Module1.ri((void*)_ptr);
+               _ptr = null;
+            }
          }
 
          protected virtual void Dispose(bool disposing)
