@@ -9,17 +9,17 @@ internal static unsafe class Module1
     /// <summary>
     /// Frees native memory that Marshal.AllocHGlobal gave.
     /// </summary>
-    internal static void ri(void* _Ptr)
+    internal static void free(void* _Ptr)
     {
         Marshal.FreeHGlobal(new System.IntPtr(_Ptr));
     }
 
-    internal static void ox(std._Pu27_ThisType* _This, std._Pu27_ThisType* _Right)
+    internal static void assign(std._Pu27_ThisType* _This, std._Pu27_ThisType* _Right)
     {
         *_This = *_Right;
     }
 
-    internal static void rp(std._Pu28_ThisType* _This, std._Pu28_ThisType* _Right)
+    internal static void assign(std._Pu28_ThisType* _This, std._Pu28_ThisType* _Right)
     {
         *_This = *_Right;
     }

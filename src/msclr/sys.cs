@@ -129,11 +129,11 @@ namespace msclr
 
          private unsafe void finalize()
          {
-            // A null pointer is never passed to Module1.ri, so a handle that never received memory
+            // A null pointer is never passed to Module1.free, so a handle that never received memory
             // can be finalized without harm.
             if (_ptr != null)
             {
-               Module1.ri((void*)_ptr);
+               Module1.free(_ptr);
                _ptr = null;
             }
          }

@@ -18,12 +18,12 @@ namespace std
     {
         /// <summary>
         /// SpecialName marks this as the assignment operator for the native type, so copying
-        /// delegates entirely to Module1.ox.
+        /// delegates entirely to Module1.assign.
         /// </summary>
         [SpecialName]
         public static unsafe void op_Assign(_Pu27_ThisType* _This, _Pu27_ThisType* _Right)
         {
-            Module1.ox(_This, _Right);
+            Module1.assign(_This, _Right);
         }
     }
 
@@ -33,13 +33,13 @@ namespace std
     internal struct _Pu28_ThisType
     {
         /// <summary>
-        /// Assignment for this native type goes through Module1.rp; both pointers must refer to
+        /// Assignment for this native type goes through Module1.assign; both pointers must refer to
         /// live native objects.
         /// </summary>
         [SpecialName]
         public static unsafe void op_Assign(_Pu28_ThisType* _This, _Pu28_ThisType* _Right)
         {
-            Module1.rp(_This, _Right);
+            Module1.assign(_This, _Right);
         }
     }
 }
