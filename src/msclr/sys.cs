@@ -28,8 +28,7 @@ namespace msclr
          {
             // Whatever the node allocates is registered in _clean_up_list, so the returned pointer
             // stays valid only until this context is disposed.
-            sbyte* _to_object = marshal_context.context_node.marshal_as(_from, _clean_up_list);
-            return _to_object;
+            return context_node.marshal_as(_from, _clean_up_list);
          }
 
          internal readonly System.Collections.Generic.LinkedList<Object> _clean_up_list = new System.Collections.Generic.LinkedList<Object>();
@@ -165,8 +164,7 @@ namespace msclr
          public unsafe auto_wchar_t(char** _to_object, string _from_object)
          {
             //  Allocate memory and convert string to unmanaged pointer
-            System.IntPtr buffer = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
-            _ip = buffer;
+            _ip = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(_from_object);
 
             // Update the handle stored in the caller's wchar_t*.
             *_to_object = (char*)_ip.ToPointer();
